@@ -1,0 +1,49 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.ConstrainedExecution;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using System.Security;
+using System.Security.Permissions;
+using Microsoft.VisualC;
+
+namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
+{
+	internal partial class SwCompilerDelegateCatalog : ISwCompilerDelegateCatalog, IDisposable
+	{
+		/// <summary>
+		/// Raw pointer to the native catalog; Dispose here does not null it, so callers should not
+		/// use it afterwards.
+		/// </summary>
+		internal unsafe SwCompilerDelegateCatalog_Unmanaged* m_ptrObject;
+
+		internal unsafe SwCompilerDelegateCatalog_Unmanaged* NativePointer()
+		{
+			SwCompilerDelegateCatalog_Unmanaged* pointer = m_ptrObject;
+			return pointer;
+		}
+
+		[PermissionSet(SecurityAction.InheritanceDemand, Unrestricted = true)]
+		[SecuritySafeCritical]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			// Cleanup goes through Destroy only when disposing is true; a false call has no
+			// effect.
+			if (disposing)
+			{
+				Destroy();
+			}
+		}
+
+		[ReliabilityContract(Consistency.WillNotCorruptState, Cer.MayFail)]
+		[PermissionSet(SecurityAction.InheritanceDemand, Unrestricted = true)]
+		[SecuritySafeCritical]
+		public void Dispose()
+		{
+			Dispose(true);
+			// Suppresses finalization only after Dispose(true) returns without throwing.
+			GC.SuppressFinalize(this);
+		}
+	}
+}
