@@ -24,6 +24,16 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 			return pointer;
 		}
 
+		private unsafe void Destroy()
+		{
+			Marshal.FreeHGlobal((IntPtr)m_ptrObject);
+		}
+
+		public unsafe void Test()
+		{
+			m_ptrObject->Test();
+		}
+
 		[PermissionSet(SecurityAction.InheritanceDemand, Unrestricted = true)]
 		[SecuritySafeCritical]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

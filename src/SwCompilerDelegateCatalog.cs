@@ -24,6 +24,11 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 			return pointer;
 		}
 
+		private unsafe void Destroy()
+		{
+			Marshal.FreeHGlobal((IntPtr)m_ptrObject);
+		}
+
 		[PermissionSet(SecurityAction.InheritanceDemand, Unrestricted = true)]
 		[SecuritySafeCritical]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
