@@ -1,13 +1,21 @@
 // Stand-ins for the MFC containers that the native engine exchanges with the wrappers (CString,
 // CByteArray, CWordArray, CDWordArray, CStringArray): unmanaged structs over native memory, with
 // only the members that the code calls.
+global using CByteArray = MfcArray<byte>;
+global using CWordArray = MfcArray<ushort>;
 using System;
 using System.Runtime.InteropServices;
 
 internal unsafe struct MfcArray<T> where T : unmanaged
 {
-	public T* m_pData;
-	public int m_nSize;
+	private T* m_pData;
+	private int m_nSize;
+
+	public int GetSize() => m_nSize;
+
+	public T GetAt(int nIndex) => m_pData[nIndex];
+
+	public T* ElementAt(int nIndex) => m_pData + nIndex;
 
 	public void Add(T newElement)
 	{
@@ -18,10 +26,7 @@ internal unsafe struct MfcArray<T> where T : unmanaged
 
 	public void RemoveAll()
 	{
-		if (m_pData != null)
-		{
-			Marshal.FreeHGlobal((IntPtr)m_pData);
-		}
+		Marshal.FreeHGlobal((IntPtr)m_pData);
 		m_pData = null;
 		m_nSize = 0;
 	}
@@ -31,10 +36,7 @@ internal unsafe struct CString
 {
 	private char* m_pchData;
 
-	public char* GetData()
-	{
-		return m_pchData;
-	}
+	public char* GetData() => m_pchData;
 
 	public void SetString(string text)
 	{
@@ -49,32 +51,12 @@ internal unsafe struct CString
 	}
 }
 
-internal unsafe struct CByteArray
-{
-	private MfcArray<byte> m_array;
-
-	public int GetSize() => m_array.m_nSize;
-	public byte GetAt(int nIndex) => m_array.m_pData[nIndex];
-	public void Add(byte newElement) => m_array.Add(newElement);
-	public void RemoveAll() => m_array.RemoveAll();
-}
-
-internal unsafe struct CWordArray
-{
-	private MfcArray<ushort> m_array;
-
-	public int GetSize() => m_array.m_nSize;
-	public ushort GetAt(int nIndex) => m_array.m_pData[nIndex];
-	public void Add(ushort newElement) => m_array.Add(newElement);
-	public void RemoveAll() => m_array.RemoveAll();
-}
-
-internal unsafe struct CDWordArray
+internal struct CDWordArray
 {
 	private MfcArray<uint> m_array;
 
-	public int GetSize() => m_array.m_nSize;
-	public uint GetAt(int nIndex) => m_array.m_pData[nIndex];
+	public int GetSize() => m_array.GetSize();
+	public uint GetAt(int nIndex) => m_array.GetAt(nIndex);
 	public void Add(int newElement) => m_array.Add((uint)newElement);
 	public void RemoveAll() => m_array.RemoveAll();
 }
@@ -83,8 +65,8 @@ internal unsafe struct CStringArray
 {
 	private MfcArray<CString> m_array;
 
-	public int GetSize() => m_array.m_nSize;
-	public CString* GetAt(int nIndex) => m_array.m_pData + nIndex;
+	public int GetSize() => m_array.GetSize();
+	public CString* GetAt(int nIndex) => m_array.ElementAt(nIndex);
 
 	public void Add(string newElement)
 	{
@@ -95,9 +77,9 @@ internal unsafe struct CStringArray
 
 	public void RemoveAll()
 	{
-		for (int i = 0; i < m_array.m_nSize; i++)
+		for (int i = 0; i < GetSize(); i++)
 		{
-			m_array.m_pData[i].Empty();
+			GetAt(i)->Empty();
 		}
 		m_array.RemoveAll();
 	}

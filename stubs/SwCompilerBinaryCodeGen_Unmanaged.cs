@@ -1,11 +1,10 @@
-// Plain stand-in for the native compiler, binary code generator and controller link behind
-// SwCompilerBinaryCodeGen. It keeps what it is given and answers from it: each configuring call
-// packs its arguments under a key, the project is saved as XML, and the controller is a device
-// simulated in memory (no socket is opened, no address is called).
+// Plain stand-in for the native compiler, binary code generator and controller link: it keeps what
+// it is given and answers from it; the controller is simulated in memory, no socket is opened.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -19,14 +18,14 @@ internal sealed class EngineSection
 	public SwCompilerSectionDisplay Display;
 	public ushort Grafcet;
 	public uint Number;
-	public List<string> Lines = new List<string>();
-	public List<bool> Modified = new List<bool>();
+	public List<string> Lines = new();
+	public List<bool> Modified = new();
 }
 
 internal sealed class EngineProject
 {
-	public List<EngineSection> Sections = new List<EngineSection>();
-	public SortedDictionary<string, byte[]> Settings = new SortedDictionary<string, byte[]>(StringComparer.Ordinal);
+	public List<EngineSection> Sections = new();
+	public SortedDictionary<string, byte[]> Settings = new(StringComparer.Ordinal);
 	public uint Signature;
 
 	public IEnumerable<string> Lines => Sections.SelectMany(s => s.Lines);
@@ -65,9 +64,9 @@ internal sealed class EngineProject
 
 internal sealed class SwCompilerEngineState
 {
-	public EngineProject Project = new EngineProject();
-	public List<(int Id, int Line, int Section, string Arg)> Errors = new List<(int, int, int, string)>();
-	public List<(SwStatusMessageErrorLevel Level, int Id, string Arg)> Statuses = new List<(SwStatusMessageErrorLevel, int, string)>();
+	public EngineProject Project = new();
+	public List<(int Id, int Line, int Section, string Arg)> Errors = new();
+	public List<(SwStatusMessageErrorLevel Level, int Id, string Arg)> Statuses = new();
 	public bool CompiledClean;
 	public string Link;
 	public bool Connected;
@@ -75,13 +74,15 @@ internal sealed class SwCompilerEngineState
 	public string PlcApp;
 	public string SdCardApp;
 	public ushort? PlcMetadataChecksum;
-	public Dictionary<string, string> Memory = new Dictionary<string, string>();
-	public Dictionary<string, string> Forces = new Dictionary<string, string>();
-	public List<string> ScanIo = new List<string>();
-	public List<string> ScanObjects = new List<string>();
-	public List<string> MemoryList = new List<string>();
+	public Dictionary<string, string> Memory = new();
+	public Dictionary<string, string> Forces = new();
+	public List<string> ScanIo = new();
+	public List<string> ScanObjects = new();
+	public List<string> MemoryList = new();
 
-	public EngineProject PlcProject => Connected && PlcApp != null ? EngineProject.FromXml(PlcApp) : null;
+	public bool HasApplication => Connected && PlcApp != null;
+
+	public EngineProject PlcProject => HasApplication ? EngineProject.FromXml(PlcApp) : null;
 
 	public void Load(EngineProject project)
 	{
@@ -91,10 +92,7 @@ internal sealed class SwCompilerEngineState
 		CompiledClean = false;
 	}
 
-	public string Value(string name)
-	{
-		return Forces.TryGetValue(name, out string forced) ? forced : Memory.TryGetValue(name, out string value) ? value : "0";
-	}
+	public string Value(string name) => Forces.TryGetValue(name, out string forced) ? forced : Memory.TryGetValue(name, out string value) ? value : "0";
 }
 
 internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
@@ -203,9 +201,11 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 		}
 	}
 
-	private bool Keep(string key, params object[] values)
+	private bool Keep(object[] values, [CallerMemberName] string method = null) => Keep(values[0], values, method);
+
+	private bool Keep(object id, object[] values, [CallerMemberName] string method = null)
 	{
-		Project.Settings[key] = Pack(values);
+		Project.Settings[id == null ? method : method + " " + id] = Pack(values);
 		return true;
 	}
 
@@ -262,15 +262,9 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 		return actionErrorMask == 0 && actionErrorNotPerformedMask == 0;
 	}
 
-	private byte[] Binary()
-	{
-		return Pack(Project.Signature, Project.Lines.ToArray(), Project.Settings.Values.SelectMany(b => b).ToArray());
-	}
+	private byte[] Binary() => Pack(Project.Signature, Project.Lines.ToArray(), Project.Settings.Values.SelectMany(b => b).ToArray());
 
-	public void CreateNewProject()
-	{
-		State.Load(new EngineProject());
-	}
+	public void CreateNewProject() => State.Load(new EngineProject());
 
 	public bool CloseCurrentProject()
 	{
@@ -320,10 +314,7 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 
 	public int GetNumberOfLines(uint in_nSection) => Section(in_nSection)?.Lines.Count ?? -1;
 
-	public void GetLinesOfSection(int in_sectionNumber, CStringArray* out_linesOfTheSection)
-	{
-		Fill(out_linesOfTheSection, Section(in_sectionNumber)?.Lines ?? new List<string>());
-	}
+	public void GetLinesOfSection(int in_sectionNumber, CStringArray* out_linesOfTheSection) => Fill(out_linesOfTheSection, Section(in_sectionNumber)?.Lines ?? new List<string>());
 
 	public bool InsertLine(uint in_nSection, uint in_nLine, string in_Line, SwCompilerModifOnlineMode in_modifOnlineMode, uint in_rungSize, bool in_readyToRunFlagFromBusiness, ref bool out_readyToRunFlag)
 	{
@@ -452,15 +443,12 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 		return true;
 	}
 
-	public bool SetDrum(uint in_drumNumber, uint in_numberOfStep, CDWordArray* in_tableStepValue, string[] in_tableBitValue)
-	{
-		return in_tableStepValue->GetSize() == in_numberOfStep && in_tableBitValue.Length == in_numberOfStep && Keep("SetDrum " + in_drumNumber, in_drumNumber, in_numberOfStep, CCLIBase.Convert(in_tableStepValue), in_tableBitValue);
-	}
+	public bool SetDrum(uint in_drumNumber, uint in_numberOfStep, CDWordArray* in_tableStepValue, string[] in_tableBitValue) => in_tableStepValue->GetSize() == in_numberOfStep && in_tableBitValue.Length == in_numberOfStep && Keep(in_drumNumber, new object[] { in_drumNumber, in_numberOfStep, CCLIBase.Convert(in_tableStepValue), in_tableBitValue });
 
 	public bool SetMotionTaskTable(ushort in_InstanceNb, ushort in_tableLinesNumber, bool in_probeEventWindowOnly, string in_probeEventFirstPos, string in_probeEventLastPos, string[] in_tableColumnDelay, string[] in_tableColumEvent, CByteArray* in_tableColumnFbType, CByteArray* in_tableColumnNextStep, CByteArray* in_tableColumnFbIndex)
 	{
 		int[] lengths = { in_tableColumnDelay.Length, in_tableColumEvent.Length, in_tableColumnFbType->GetSize(), in_tableColumnNextStep->GetSize(), in_tableColumnFbIndex->GetSize() };
-		return lengths.All(n => n == in_tableLinesNumber) && Keep("SetMotionTaskTable " + in_InstanceNb, in_InstanceNb, in_tableLinesNumber, in_probeEventWindowOnly, in_probeEventFirstPos, in_probeEventLastPos, in_tableColumnDelay, in_tableColumEvent, CCLIBase.Convert(in_tableColumnFbType), CCLIBase.Convert(in_tableColumnNextStep), CCLIBase.Convert(in_tableColumnFbIndex));
+		return lengths.All(n => n == in_tableLinesNumber) && Keep(in_InstanceNb, new object[] { in_InstanceNb, in_tableLinesNumber, in_probeEventWindowOnly, in_probeEventFirstPos, in_probeEventLastPos, in_tableColumnDelay, in_tableColumEvent, CCLIBase.Convert(in_tableColumnFbType), CCLIBase.Convert(in_tableColumnNextStep), CCLIBase.Convert(in_tableColumnFbIndex) });
 	}
 
 	public bool SetModbusIoScanDevice(byte in_modbusIoScanManagerIndex, byte in_instanceNb, ushort in_driveAddr, byte in_deviceType, byte in_slaveAddr, byte in_responseTime, CByteArray* in_ip, byte in_nbRequest, byte in_nbChannel, SwCompilerStruct_INIT_REQUEST[] in_ptrInitRequest, SwCompilerStruct_CHANNEL[] in_ptrChannel, ushort in_deviceRefId, ushort in_offsetResetMemBit, string in_vendorName, string in_productCode, string in_majorMinorRevision, ValueType objExpIoBC, byte nbOfModules, byte bufferedInitRequest, byte delayBetweenInitReq, byte nbRetriesOnExcepInitReq)
@@ -471,18 +459,12 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 		}
 		byte[] ip = CCLIBase.Convert(in_ip);
 		SwCompilerBinaryCodeGen_Unmanaged engine = this;
-		return Try(() => engine.Keep("SetModbusIoScanDevice " + in_modbusIoScanManagerIndex + " " + in_instanceNb, in_modbusIoScanManagerIndex, in_instanceNb, in_driveAddr, in_deviceType, in_slaveAddr, in_responseTime, ip, in_nbRequest, in_nbChannel, in_ptrInitRequest, in_ptrChannel, in_deviceRefId, in_offsetResetMemBit, in_vendorName, in_productCode, in_majorMinorRevision, objExpIoBC, nbOfModules, bufferedInitRequest, delayBetweenInitReq, nbRetriesOnExcepInitReq));
+		return Try(() => engine.Keep(in_modbusIoScanManagerIndex + " " + in_instanceNb, new object[] { in_modbusIoScanManagerIndex, in_instanceNb, in_driveAddr, in_deviceType, in_slaveAddr, in_responseTime, ip, in_nbRequest, in_nbChannel, in_ptrInitRequest, in_ptrChannel, in_deviceRefId, in_offsetResetMemBit, in_vendorName, in_productCode, in_majorMinorRevision, objExpIoBC, nbOfModules, bufferedInitRequest, delayBetweenInitReq, nbRetriesOnExcepInitReq }));
 	}
 
-	public bool SetModbusIoScanManager(byte in_instanceNb, byte in_nbDevices, byte in_linkIndex, ushort in_digOutFallbackBufferSize, ushort in_regOutFallbackBufferSize, CByteArray* in_pDigOutFallbackBuffer, CByteArray* in_pRegOutFallbackBuffer)
-	{
-		return in_digOutFallbackBufferSize == in_pDigOutFallbackBuffer->GetSize() && in_regOutFallbackBufferSize == in_pRegOutFallbackBuffer->GetSize() && Keep("SetModbusIoScanManager " + in_instanceNb, in_instanceNb, in_nbDevices, in_linkIndex, in_digOutFallbackBufferSize, in_regOutFallbackBufferSize, CCLIBase.Convert(in_pDigOutFallbackBuffer), CCLIBase.Convert(in_pRegOutFallbackBuffer));
-	}
+	public bool SetModbusIoScanManager(byte in_instanceNb, byte in_nbDevices, byte in_linkIndex, ushort in_digOutFallbackBufferSize, ushort in_regOutFallbackBufferSize, CByteArray* in_pDigOutFallbackBuffer, CByteArray* in_pRegOutFallbackBuffer) => in_digOutFallbackBufferSize == in_pDigOutFallbackBuffer->GetSize() && in_regOutFallbackBufferSize == in_pRegOutFallbackBuffer->GetSize() && Keep(in_instanceNb, new object[] { in_instanceNb, in_nbDevices, in_linkIndex, in_digOutFallbackBufferSize, in_regOutFallbackBufferSize, CCLIBase.Convert(in_pDigOutFallbackBuffer), CCLIBase.Convert(in_pRegOutFallbackBuffer) });
 
-	public bool SetMetaData(bool in_useMetadata, CByteArray* in_pMetaDataFile, uint in_size, ushort in_metadataChecksum)
-	{
-		return in_size <= in_pMetaDataFile->GetSize() && Keep("SetMetaData", in_useMetadata, CCLIBase.Convert(in_pMetaDataFile), in_size, in_metadataChecksum);
-	}
+	public bool SetMetaData(bool in_useMetadata, CByteArray* in_pMetaDataFile, uint in_size, ushort in_metadataChecksum) => in_size <= in_pMetaDataFile->GetSize() && Keep(null, new object[] { in_useMetadata, CCLIBase.Convert(in_pMetaDataFile), in_size, in_metadataChecksum });
 
 	public bool DeleteExpansionModule(string in_moduleName, uint in_adresse)
 	{
@@ -512,10 +494,7 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 
 	public bool GetSpecialModuleConf(uint in_moduleIndex, CByteArray* out_pSpecialModuleConf) => GetDigitalModuleConf(in_moduleIndex, out_pSpecialModuleConf);
 
-	public bool GetDigitalModuleFunctionalValue(uint in_moduleIndex, ref uint out_lastLocalModuleIndex)
-	{
-		return in_moduleIndex < Project.Modules.Count && GetLastLocalModuleIndex(ref out_lastLocalModuleIndex);
-	}
+	public bool GetDigitalModuleFunctionalValue(uint in_moduleIndex, ref uint out_lastLocalModuleIndex) => in_moduleIndex < Project.Modules.Count && GetLastLocalModuleIndex(ref out_lastLocalModuleIndex);
 
 	public bool GetLastLocalModuleIndex(ref uint out_lastLocalModuleIndex)
 	{
@@ -618,13 +597,9 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 	public bool GetOnlineModifBuffers(ref uint out_lenListIdTableModBuffer, ref uint out_lenUserCodeModBuffer)
 	{
 		BinaryReader buffers = Project.Read("SetOnlineModifBuffers");
-		if (buffers == null)
-		{
-			return false;
-		}
-		out_lenListIdTableModBuffer = buffers.ReadUInt32();
-		out_lenUserCodeModBuffer = buffers.ReadUInt32();
-		return true;
+		out_lenListIdTableModBuffer = buffers?.ReadUInt32() ?? out_lenListIdTableModBuffer;
+		out_lenUserCodeModBuffer = buffers?.ReadUInt32() ?? out_lenUserCodeModBuffer;
+		return buffers != null;
 	}
 
 	public bool GetMetaData(ref bool out_useMetadata, CByteArray* out_pMetaDataFile, ref uint out_size, ref ushort out_metadataChecksum)
@@ -644,12 +619,8 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 	public bool GetMetadataDesynchroWithApp(ref bool out_isDesynchro)
 	{
 		BinaryReader desynchro = Project.Read("SetMetadataDesynchroWithApp");
-		if (desynchro == null)
-		{
-			return false;
-		}
-		out_isDesynchro = desynchro.ReadBoolean();
-		return true;
+		out_isDesynchro = desynchro?.ReadBoolean() ?? out_isDesynchro;
+		return desynchro != null;
 	}
 
 	public bool GenerateBinaryFile(string in_outputFolderPath)
@@ -722,15 +693,15 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 		return true;
 	}
 
-	public bool SetUSBConnection(string in_symbolic, string in_timeout, string in_unitId) => SetLink(in_symbolic);
+	public bool SetUSBConnection(params object[] arguments) => SetLink(arguments[0]);
 
-	public bool SetSerialConnection(string in_portNumber, string in_pUnitAddress, string in_baudRate, string in_parity, string in_stopBits, string in_globalTimeout, string in_interCarTimeout, string in_phoneNumber, bool in_keepModbusParameters, string in_dataBits, string in_atInitCommand, string in_escapeChars, bool in_automaticInterCarTimeout) => SetLink(in_portNumber);
+	public bool SetSerialConnection(params object[] arguments) => SetLink(arguments[0]);
 
-	public bool SetEthernetConnection(string in_addressIP, string in_pUnitAddress, string in_TcpIpTimeout, string in_TcpIpBreakTimeout) => SetLink(in_addressIP);
+	public bool SetEthernetConnection(params object[] arguments) => SetLink(arguments[0]);
 
-	private bool SetLink(string link)
+	private bool SetLink(object link)
 	{
-		State.Link = link;
+		State.Link = (string)link;
 		return true;
 	}
 
@@ -754,8 +725,11 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 
 	public bool InitPLC(bool in_needToBackupOnlineModif)
 	{
-		State.Memory.Clear();
-		State.Forces.Clear();
+		if (State.Connected)
+		{
+			State.Memory.Clear();
+			State.Forces.Clear();
+		}
 		return State.Connected;
 	}
 
@@ -787,11 +761,20 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 
 	public bool IsLocalAppEqualPlcApp() => State.Connected && State.PlcApp == Project.ToXml();
 
-	public bool RunPLC() => State.PlcProject != null && (State.Running = true);
+	public bool RunPLC() => SetRunning(true);
 
-	public bool StopPLC() => State.PlcProject != null && !(State.Running = false);
+	public bool StopPLC() => SetRunning(false);
 
-	public bool BackUpPlc() => State.PlcProject != null;
+	private bool SetRunning(bool running)
+	{
+		if (State.HasApplication)
+		{
+			State.Running = running;
+		}
+		return State.HasApplication;
+	}
+
+	public bool BackUpPlc() => State.HasApplication;
 
 	public bool GetFirmwareVersion(ref ushort out_majorVersion, ref ushort out_minorVersion)
 	{
@@ -815,29 +798,22 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 
 	public bool GetExpModIDs(CWordArray* out_expModId)
 	{
-		ushort[] versions = null;
-		return GetModules(out_expModId, ref versions);
+		CWordArray versions = default;
+		bool result = GetKampaiModulesInfo(out_expModId, &versions);
+		versions.RemoveAll();
+		return result;
 	}
 
 	public bool GetKampaiModulesInfo(CWordArray* out_modulesId, CWordArray* out_modulesVersion)
 	{
-		ushort[] versions = null;
-		bool result = GetModules(out_modulesId, ref versions);
-		CCLIBase.Convert(versions ?? new ushort[0], out_modulesVersion);
-		return result;
-	}
-
-	private bool GetModules(CWordArray* ids, ref ushort[] versions)
-	{
 		EngineProject application = State.PlcProject;
-		if (application == null)
+		foreach (KeyValuePair<string, byte[]> module in application?.Modules ?? new())
 		{
-			return false;
+			BinaryReader reader = new BinaryReader(new MemoryStream(module.Value));
+			out_modulesId->Add(ModuleId(reader.ReadString()));
+			out_modulesVersion->Add(reader.ReadBytes(6)[5]);
 		}
-		List<BinaryReader> modules = application.Modules.Select(p => new BinaryReader(new MemoryStream(p.Value))).ToList();
-		CCLIBase.Convert(modules.Select(m => ModuleId(m.ReadString())).ToArray(), ids);
-		versions = modules.Select(m => (ushort)m.ReadBytes(5)[4]).ToArray();
-		return true;
+		return application != null;
 	}
 
 	public bool GetCartridgeIDs(ref ushort out_cartridge1Id, ref ushort out_cartridge2Id)
@@ -984,108 +960,125 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 		return state.Connected;
 	}
 
+	private static string ReadImage(string folder)
+	{
+		string xml = null;
+		Try(() => xml = EngineProject.FromXml(File.ReadAllText(Path.Combine(folder, "Application.xml"))).ToXml());
+		return xml;
+	}
+
+	private static bool WriteImage(string folder, string xml) => Try(() => File.WriteAllText(Path.Combine(folder, "Application.xml"), xml));
+
 	public bool BackupFromController(SwCompilerMemoryManagement_DestSourceType in_destination, uint in_optionMask, string in_folderPath, ref uint out_actionErrorMask, ref uint out_actionErrorNotPerformedMask)
 	{
 		SwCompilerEngineState state = State;
-		return Manage(in_optionMask, ref out_actionErrorMask, ref out_actionErrorNotPerformedMask, () => state.Connected && state.PlcApp != null && (in_destination == SwCompilerMemoryManagement_DestSourceType.ControllerSdCard ? (state.SdCardApp = state.PlcApp) != null : Try(() => File.WriteAllText(Path.Combine(in_folderPath, "Application.xml"), state.PlcApp))));
+		return Manage(in_optionMask, ref out_actionErrorMask, ref out_actionErrorNotPerformedMask, () => state.HasApplication && (in_destination == SwCompilerMemoryManagement_DestSourceType.ControllerSdCard ? (state.SdCardApp = state.PlcApp) != null : WriteImage(in_folderPath, state.PlcApp)));
 	}
 
 	public bool RestoreFromController(SwCompilerMemoryManagement_DestSourceType in_source, uint in_optionMask, string in_folderPath, ref uint out_actionErrorMask, ref uint out_actionErrorNotPerformedMask)
 	{
 		SwCompilerEngineState state = State;
-		return Manage(in_optionMask, ref out_actionErrorMask, ref out_actionErrorNotPerformedMask, () => state.Connected && (in_source == SwCompilerMemoryManagement_DestSourceType.ControllerSdCard ? (state.PlcApp = state.SdCardApp ?? state.PlcApp) == state.SdCardApp : Try(() => state.PlcApp = EngineProject.FromXml(File.ReadAllText(Path.Combine(in_folderPath, "Application.xml"))).ToXml())));
+		return Manage(in_optionMask, ref out_actionErrorMask, ref out_actionErrorNotPerformedMask, () => state.Connected && (in_source == SwCompilerMemoryManagement_DestSourceType.ControllerSdCard ? state.SdCardApp : ReadImage(in_folderPath)) is string application && (state.PlcApp = application) != null);
 	}
 
 	public bool EraseOnController(uint in_optionMask, ref uint out_actionErrorMask, ref uint out_actionErrorNotPerformedMask)
 	{
 		SwCompilerEngineState state = State;
-		return Manage(in_optionMask, ref out_actionErrorMask, ref out_actionErrorNotPerformedMask, () => state.Connected && (state.PlcApp = null) == null && !(state.Running = false));
+		return Manage(in_optionMask, ref out_actionErrorMask, ref out_actionErrorNotPerformedMask, () =>
+		{
+			if (state.Connected)
+			{
+				state.PlcApp = null;
+				state.Running = false;
+			}
+			return state.Connected;
+		});
 	}
 
 	public bool CreateControllerImage(uint in_optionMask, string in_folderPath, ref uint out_actionErrorMask, ref uint out_actionErrorNotPerformedMask)
 	{
 		string xml = Project.ToXml();
-		return Manage(in_optionMask, ref out_actionErrorMask, ref out_actionErrorNotPerformedMask, () => Try(() => File.WriteAllText(Path.Combine(in_folderPath, "Application.xml"), xml)));
+		return Manage(in_optionMask, ref out_actionErrorMask, ref out_actionErrorNotPerformedMask, () => WriteImage(in_folderPath, xml));
 	}
 
 	public bool ReadControllerImage(uint in_optionMask, string in_folderPath, ref uint out_actionErrorMask, ref uint out_actionErrorNotPerformedMask)
 	{
 		SwCompilerEngineState state = State;
-		return Manage(in_optionMask, ref out_actionErrorMask, ref out_actionErrorNotPerformedMask, () => Try(() => state.Load(EngineProject.FromXml(File.ReadAllText(Path.Combine(in_folderPath, "Application.xml"))))));
+		return Manage(in_optionMask, ref out_actionErrorMask, ref out_actionErrorNotPerformedMask, () => ReadImage(in_folderPath) is string xml && Try(() => state.Load(EngineProject.FromXml(xml))));
 	}
 
-	public bool SetOnlineModifBuffers(params object[] arguments) => Keep("SetOnlineModifBuffers", arguments);
-	public bool SetEthernetIp(params object[] arguments) => Keep("SetEthernetIp", arguments);
-	public bool SetModbusMapping(params object[] arguments) => Keep("SetModbusMapping", arguments);
-	public bool SetMotionTaskPto(params object[] arguments) => Keep("SetMotionTaskPto " + arguments[0], arguments);
-	public bool SetFrequencyGenerator(params object[] arguments) => Keep("SetFrequencyGenerator " + arguments[0], arguments);
-	public bool SetRtc(params object[] arguments) => Keep("SetRtc " + arguments[0], arguments);
-	public bool SetDrive(params object[] arguments) => Keep("SetDrive " + arguments[0], arguments);
-	public bool SetJogAtv(params object[] arguments) => Keep("SetJogAtv " + arguments[0], arguments);
-	public bool SetMoveVelocityAtv(params object[] arguments) => Keep("SetMoveVelocityAtv " + arguments[0], arguments);
-	public bool SetPowerAtv(params object[] arguments) => Keep("SetPowerAtv " + arguments[0], arguments);
-	public bool SetReadMotionStateAtv(params object[] arguments) => Keep("SetReadMotionStateAtv " + arguments[0], arguments);
-	public bool SetReadStatusAtv(params object[] arguments) => Keep("SetReadStatusAtv " + arguments[0], arguments);
-	public bool SetResetAtv(params object[] arguments) => Keep("SetResetAtv " + arguments[0], arguments);
-	public bool SetStopAtv(params object[] arguments) => Keep("SetStopAtv " + arguments[0], arguments);
-	public bool SetDataLog(byte in_instanceNb, ushort in_type, ushort in_timeStamp, ushort in_maxFileSize, string[] in_listOfObject, CByteArray* in_listOfObjectType, string in_header) => Keep("SetDataLog " + in_instanceNb, in_instanceNb, in_type, in_timeStamp, in_maxFileSize, in_listOfObject, CCLIBase.Convert(in_listOfObjectType), in_header);
-	public bool SetCommandHayes1(params object[] arguments) => Keep("SetCommandHayes1", arguments);
-	public bool SetRunMode(params object[] arguments) => Keep("SetRunMode", arguments);
-	public bool SetRunStopEntry(params object[] arguments) => Keep("SetRunStopEntry", arguments);
-	public bool SetAppProtection(params object[] arguments) => Keep("SetAppProtection", arguments);
-	public bool SetPassword(params object[] arguments) => Keep("SetPassword", arguments);
-	public bool SetScanPeriodAndWatchDog(params object[] arguments) => Keep("SetScanPeriodAndWatchDog", arguments);
-	public bool SetFastScanPeriod(params object[] arguments) => Keep("SetFastScanPeriod", arguments);
-	public bool SetMetadataDesynchroWithApp(params object[] arguments) => Keep("SetMetadataDesynchroWithApp", arguments);
-	public bool SetLevelManagement(params object[] arguments) => Keep("SetLevelManagement", arguments);
-	public bool SetCatalogVersion(params object[] arguments) => Keep("SetCatalogVersion", arguments);
-	public bool SetDisplay(params object[] arguments) => Keep("SetDisplay", arguments);
-	public bool SetBase(params object[] arguments) => Keep("SetBase", arguments);
-	public bool AddExpansionModule(params object[] arguments) => Keep("AddExpansionModule " + arguments[1], arguments);
-	public bool SetCartridge(string in_cartridgeName, uint in_cartridgeIndex, CWordArray* in_opRange, CWordArray* in_opSetting, int in_CA_lowLimit, int in_CB_lowLimit, int in_CC_lowLimit, int in_CD_lowLimit, int in_CA_upLimit, int in_CB_upLimit, int in_CC_upLimit, int in_CD_upLimit, CWordArray* in_inputFilter, int in_CA_QFallback, int in_CB_QFallback) => Keep("SetCartridge " + in_cartridgeIndex, in_cartridgeName, in_cartridgeIndex, CCLIBase.Convert(in_opRange), CCLIBase.Convert(in_opSetting), in_CA_lowLimit, in_CB_lowLimit, in_CC_lowLimit, in_CD_lowLimit, in_CA_upLimit, in_CB_upLimit, in_CC_upLimit, in_CD_upLimit, CCLIBase.Convert(in_inputFilter), in_CA_QFallback, in_CB_QFallback);
-	public bool SetBaseDigitalInputFilter(params object[] arguments) => Keep("SetBaseDigitalInputFilter", arguments);
-	public bool SetBaseDigitalInputLatch(params object[] arguments) => Keep("SetBaseDigitalInputLatch", arguments);
-	public bool SetBaseDigitalInputEvents(params object[] arguments) => Keep("SetBaseDigitalInputEvents " + arguments[0], arguments);
-	public bool SetSerialLine(params object[] arguments) => Keep("SetSerialLine " + arguments[0], arguments);
-	public bool SetBaseDigitalOutputStatus(params object[] arguments) => Keep("SetBaseDigitalOutputStatus", arguments);
-	public bool SetEthernetConfig(params object[] arguments) => Keep("SetEthernetConfig", arguments);
-	public bool SetGlobalFlags(params object[] arguments) => Keep("SetGlobalFlags", arguments);
-	public bool SetBaseDigitalOutputsFallbackValues(params object[] arguments) => Keep("SetBaseDigitalOutputsFallbackValues", arguments);
-	public bool SetDigitalExpansionModuleFallback(params object[] arguments) => Keep("SetDigitalExpansionModuleFallback " + arguments[0], arguments);
-	public bool SetConstant(params object[] arguments) => Keep("SetConstant " + arguments[0] + " " + arguments[1], arguments);
-	public bool SetCounter(params object[] arguments) => Keep("SetCounter " + arguments[0], arguments);
-	public bool SetTimer(params object[] arguments) => Keep("SetTimer " + arguments[0], arguments);
-	public bool SetRegister(params object[] arguments) => Keep("SetRegister " + arguments[0], arguments);
-	public bool SetPlsPwm(params object[] arguments) => Keep("SetPlsPwm " + arguments[0], arguments);
-	public bool SetHighSpeedCounter(params object[] arguments) => Keep("SetHighSpeedCounter " + arguments[0], arguments);
-	public bool SetFastCounter(params object[] arguments) => Keep("SetFastCounter " + arguments[0], arguments);
-	public bool SetScheduleBlock(params object[] arguments) => Keep("SetScheduleBlock " + arguments[0], arguments);
-	public bool SetNumberOfObjects(params object[] arguments) => Keep("SetNumberOfObjects " + arguments[0], arguments);
-	public bool SetPid(params object[] arguments) => Keep("SetPid " + arguments[0], arguments);
-	public bool SetPto(params object[] arguments) => Keep("SetPto " + arguments[0], arguments);
-	public bool SetMcPowerPto(params object[] arguments) => Keep("SetMcPowerPto " + arguments[0], arguments);
-	public bool SetMcAbortTriggerPto(params object[] arguments) => Keep("SetMcAbortTriggerPto " + arguments[0], arguments);
-	public bool SetMcReadActualPositionPto(params object[] arguments) => Keep("SetMcReadActualPositionPto " + arguments[0], arguments);
-	public bool SetMcReadActualVelocityPto(params object[] arguments) => Keep("SetMcReadActualVelocityPto " + arguments[0], arguments);
-	public bool SetMcReadAxisErrorPto(params object[] arguments) => Keep("SetMcReadAxisErrorPto " + arguments[0], arguments);
-	public bool SetMcReadMotionStatePto(params object[] arguments) => Keep("SetMcReadMotionStatePto " + arguments[0], arguments);
-	public bool SetMcReadParameterPto(params object[] arguments) => Keep("SetMcReadParameterPto " + arguments[0], arguments);
-	public bool SetMcReadStsPto(params object[] arguments) => Keep("SetMcReadStsPto " + arguments[0], arguments);
-	public bool SetMcResetPto(params object[] arguments) => Keep("SetMcResetPto " + arguments[0], arguments);
-	public bool SetMcTouchProbePto(params object[] arguments) => Keep("SetMcTouchProbePto " + arguments[0], arguments);
-	public bool SetMcWriteParameterPto(params object[] arguments) => Keep("SetMcWriteParameterPto " + arguments[0], arguments);
-	public bool SetMcHomePto(params object[] arguments) => Keep("SetMcHomePto " + arguments[0], arguments);
-	public bool SetMcMoveAbsolutePto(params object[] arguments) => Keep("SetMcMoveAbsolutePto " + arguments[0], arguments);
-	public bool SetMcMoveRelativePto(params object[] arguments) => Keep("SetMcMoveRelativePto " + arguments[0], arguments);
-	public bool SetMcMoveVelocityPto(params object[] arguments) => Keep("SetMcMoveVelocityPto " + arguments[0], arguments);
-	public bool SetMcSetPositionPto(params object[] arguments) => Keep("SetMcSetPositionPto " + arguments[0], arguments);
-	public bool SetMcStopPto(params object[] arguments) => Keep("SetMcStopPto " + arguments[0], arguments);
-	public bool SetMcHaltPto(params object[] arguments) => Keep("SetMcHaltPto " + arguments[0], arguments);
-	public bool SetReadVar(params object[] arguments) => Keep("SetReadVar " + arguments[0], arguments);
-	public bool SetWriteVar(params object[] arguments) => Keep("SetWriteVar " + arguments[0], arguments);
-	public bool SetWriteReadVar(params object[] arguments) => Keep("SetWriteReadVar " + arguments[0], arguments);
-	public bool SetSendRecvMsg(params object[] arguments) => Keep("SetSendRecvMsg " + arguments[0], arguments);
-	public bool SetSendRecvSms(params object[] arguments) => Keep("SetSendRecvSms " + arguments[0], arguments);
-	public bool SetAppName(params object[] arguments) => Keep("SetAppName", arguments);
-	public bool SetObjectMemoryAllocCfgMask(params object[] arguments) => Keep("SetObjectMemoryAllocCfgMask", arguments);
+	public bool SetOnlineModifBuffers(params object[] arguments) => Keep(null, arguments);
+	public bool SetEthernetIp(params object[] arguments) => Keep(null, arguments);
+	public bool SetModbusMapping(params object[] arguments) => Keep(null, arguments);
+	public bool SetMotionTaskPto(params object[] arguments) => Keep(arguments);
+	public bool SetFrequencyGenerator(params object[] arguments) => Keep(arguments);
+	public bool SetRtc(params object[] arguments) => Keep(arguments);
+	public bool SetDrive(params object[] arguments) => Keep(arguments);
+	public bool SetJogAtv(params object[] arguments) => Keep(arguments);
+	public bool SetMoveVelocityAtv(params object[] arguments) => Keep(arguments);
+	public bool SetPowerAtv(params object[] arguments) => Keep(arguments);
+	public bool SetReadMotionStateAtv(params object[] arguments) => Keep(arguments);
+	public bool SetReadStatusAtv(params object[] arguments) => Keep(arguments);
+	public bool SetResetAtv(params object[] arguments) => Keep(arguments);
+	public bool SetStopAtv(params object[] arguments) => Keep(arguments);
+	public bool SetDataLog(byte in_instanceNb, ushort in_type, ushort in_timeStamp, ushort in_maxFileSize, string[] in_listOfObject, CByteArray* in_listOfObjectType, string in_header) => Keep(in_instanceNb, new object[] { in_instanceNb, in_type, in_timeStamp, in_maxFileSize, in_listOfObject, CCLIBase.Convert(in_listOfObjectType), in_header });
+	public bool SetCommandHayes1(params object[] arguments) => Keep(null, arguments);
+	public bool SetRunMode(params object[] arguments) => Keep(null, arguments);
+	public bool SetRunStopEntry(params object[] arguments) => Keep(null, arguments);
+	public bool SetAppProtection(params object[] arguments) => Keep(null, arguments);
+	public bool SetPassword(params object[] arguments) => Keep(null, arguments);
+	public bool SetScanPeriodAndWatchDog(params object[] arguments) => Keep(null, arguments);
+	public bool SetFastScanPeriod(params object[] arguments) => Keep(null, arguments);
+	public bool SetMetadataDesynchroWithApp(params object[] arguments) => Keep(null, arguments);
+	public bool SetLevelManagement(params object[] arguments) => Keep(null, arguments);
+	public bool SetCatalogVersion(params object[] arguments) => Keep(null, arguments);
+	public bool SetDisplay(params object[] arguments) => Keep(null, arguments);
+	public bool SetBase(params object[] arguments) => Keep(null, arguments);
+	public bool AddExpansionModule(params object[] arguments) => Keep(arguments[1], arguments);
+	public bool SetCartridge(string in_cartridgeName, uint in_cartridgeIndex, CWordArray* in_opRange, CWordArray* in_opSetting, int in_CA_lowLimit, int in_CB_lowLimit, int in_CC_lowLimit, int in_CD_lowLimit, int in_CA_upLimit, int in_CB_upLimit, int in_CC_upLimit, int in_CD_upLimit, CWordArray* in_inputFilter, int in_CA_QFallback, int in_CB_QFallback) => Keep(in_cartridgeIndex, new object[] { in_cartridgeName, in_cartridgeIndex, CCLIBase.Convert(in_opRange), CCLIBase.Convert(in_opSetting), in_CA_lowLimit, in_CB_lowLimit, in_CC_lowLimit, in_CD_lowLimit, in_CA_upLimit, in_CB_upLimit, in_CC_upLimit, in_CD_upLimit, CCLIBase.Convert(in_inputFilter), in_CA_QFallback, in_CB_QFallback });
+	public bool SetBaseDigitalInputFilter(params object[] arguments) => Keep(null, arguments);
+	public bool SetBaseDigitalInputLatch(params object[] arguments) => Keep(null, arguments);
+	public bool SetBaseDigitalInputEvents(params object[] arguments) => Keep(arguments);
+	public bool SetSerialLine(params object[] arguments) => Keep(arguments);
+	public bool SetBaseDigitalOutputStatus(params object[] arguments) => Keep(null, arguments);
+	public bool SetEthernetConfig(params object[] arguments) => Keep(null, arguments);
+	public bool SetGlobalFlags(params object[] arguments) => Keep(null, arguments);
+	public bool SetBaseDigitalOutputsFallbackValues(params object[] arguments) => Keep(null, arguments);
+	public bool SetDigitalExpansionModuleFallback(params object[] arguments) => Keep(arguments);
+	public bool SetConstant(params object[] arguments) => Keep(arguments[0] + " " + arguments[1], arguments);
+	public bool SetCounter(params object[] arguments) => Keep(arguments);
+	public bool SetTimer(params object[] arguments) => Keep(arguments);
+	public bool SetRegister(params object[] arguments) => Keep(arguments);
+	public bool SetPlsPwm(params object[] arguments) => Keep(arguments);
+	public bool SetHighSpeedCounter(params object[] arguments) => Keep(arguments);
+	public bool SetFastCounter(params object[] arguments) => Keep(arguments);
+	public bool SetScheduleBlock(params object[] arguments) => Keep(arguments);
+	public bool SetNumberOfObjects(params object[] arguments) => Keep(arguments);
+	public bool SetPid(params object[] arguments) => Keep(arguments);
+	public bool SetPto(params object[] arguments) => Keep(arguments);
+	public bool SetMcPowerPto(params object[] arguments) => Keep(arguments);
+	public bool SetMcAbortTriggerPto(params object[] arguments) => Keep(arguments);
+	public bool SetMcReadActualPositionPto(params object[] arguments) => Keep(arguments);
+	public bool SetMcReadActualVelocityPto(params object[] arguments) => Keep(arguments);
+	public bool SetMcReadAxisErrorPto(params object[] arguments) => Keep(arguments);
+	public bool SetMcReadMotionStatePto(params object[] arguments) => Keep(arguments);
+	public bool SetMcReadParameterPto(params object[] arguments) => Keep(arguments);
+	public bool SetMcReadStsPto(params object[] arguments) => Keep(arguments);
+	public bool SetMcResetPto(params object[] arguments) => Keep(arguments);
+	public bool SetMcTouchProbePto(params object[] arguments) => Keep(arguments);
+	public bool SetMcWriteParameterPto(params object[] arguments) => Keep(arguments);
+	public bool SetMcHomePto(params object[] arguments) => Keep(arguments);
+	public bool SetMcMoveAbsolutePto(params object[] arguments) => Keep(arguments);
+	public bool SetMcMoveRelativePto(params object[] arguments) => Keep(arguments);
+	public bool SetMcMoveVelocityPto(params object[] arguments) => Keep(arguments);
+	public bool SetMcSetPositionPto(params object[] arguments) => Keep(arguments);
+	public bool SetMcStopPto(params object[] arguments) => Keep(arguments);
+	public bool SetMcHaltPto(params object[] arguments) => Keep(arguments);
+	public bool SetReadVar(params object[] arguments) => Keep(arguments);
+	public bool SetWriteVar(params object[] arguments) => Keep(arguments);
+	public bool SetWriteReadVar(params object[] arguments) => Keep(arguments);
+	public bool SetSendRecvMsg(params object[] arguments) => Keep(arguments);
+	public bool SetSendRecvSms(params object[] arguments) => Keep(arguments);
+	public bool SetAppName(params object[] arguments) => Keep(null, arguments);
+	public bool SetObjectMemoryAllocCfgMask(params object[] arguments) => Keep(null, arguments);
 }
