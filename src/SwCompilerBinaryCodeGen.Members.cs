@@ -15,6 +15,7 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 			SwCompilerBinaryCodeGen_Unmanaged.Delete(m_ptrObject);
 			m_ptrObject = null;
 		}
+
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool SetOnlineModifBuffers(uint in_lenListIdTableModBuffer, uint in_lenUserCodeModBuffer)
 		{
