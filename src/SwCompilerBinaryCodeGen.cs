@@ -13,8 +13,8 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 	internal partial class SwCompilerBinaryCodeGen : ISwCompilerBinaryCodeGen, IDisposable
 	{
 		/// <summary>
-		/// Raw pointer to the native object; it is read by NativePointer and is not cleared here
-		/// after Dispose.
+		/// Raw pointer to the native object; it is read by NativePointer, and Destroy clears it once
+		/// Dispose has deleted the native object.
 		/// </summary>
 		internal unsafe SwCompilerBinaryCodeGen_Unmanaged* m_ptrObject;
 
