@@ -498,11 +498,12 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 
 	public bool GetLastLocalModuleIndex(ref uint out_lastLocalModuleIndex)
 	{
-		if (Project.Modules.Count == 0)
+		int count = Project.Modules.Count;
+		if (count == 0)
 		{
 			return false;
 		}
-		out_lastLocalModuleIndex = (uint)Project.Modules.Count - 1;
+		out_lastLocalModuleIndex = (uint)count - 1;
 		return true;
 	}
 
@@ -960,11 +961,11 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 		return state.Connected;
 	}
 
-	private static string ReadImage(string folder)
+	private static EngineProject ReadImage(string folder)
 	{
-		string xml = null;
-		Try(() => xml = EngineProject.FromXml(File.ReadAllText(Path.Combine(folder, "Application.xml"))).ToXml());
-		return xml;
+		EngineProject project = null;
+		Try(() => project = EngineProject.FromXml(File.ReadAllText(Path.Combine(folder, "Application.xml"))));
+		return project;
 	}
 
 	private static bool WriteImage(string folder, string xml) => Try(() => File.WriteAllText(Path.Combine(folder, "Application.xml"), xml));
@@ -978,7 +979,7 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 	public bool RestoreFromController(SwCompilerMemoryManagement_DestSourceType in_source, uint in_optionMask, string in_folderPath, ref uint out_actionErrorMask, ref uint out_actionErrorNotPerformedMask)
 	{
 		SwCompilerEngineState state = State;
-		return Manage(in_optionMask, ref out_actionErrorMask, ref out_actionErrorNotPerformedMask, () => state.Connected && (in_source == SwCompilerMemoryManagement_DestSourceType.ControllerSdCard ? state.SdCardApp : ReadImage(in_folderPath)) is string application && (state.PlcApp = application) != null);
+		return Manage(in_optionMask, ref out_actionErrorMask, ref out_actionErrorNotPerformedMask, () => state.Connected && (in_source == SwCompilerMemoryManagement_DestSourceType.ControllerSdCard ? state.SdCardApp : ReadImage(in_folderPath)?.ToXml()) is string application && (state.PlcApp = application) != null);
 	}
 
 	public bool EraseOnController(uint in_optionMask, ref uint out_actionErrorMask, ref uint out_actionErrorNotPerformedMask)
@@ -1004,7 +1005,15 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 	public bool ReadControllerImage(uint in_optionMask, string in_folderPath, ref uint out_actionErrorMask, ref uint out_actionErrorNotPerformedMask)
 	{
 		SwCompilerEngineState state = State;
-		return Manage(in_optionMask, ref out_actionErrorMask, ref out_actionErrorNotPerformedMask, () => ReadImage(in_folderPath) is string xml && Try(() => state.Load(EngineProject.FromXml(xml))));
+		return Manage(in_optionMask, ref out_actionErrorMask, ref out_actionErrorNotPerformedMask, () =>
+		{
+			EngineProject image = ReadImage(in_folderPath);
+			if (image != null)
+			{
+				state.Load(image);
+			}
+			return image != null;
+		});
 	}
 
 	public bool SetOnlineModifBuffers(params object[] arguments) => Keep(null, arguments);
