@@ -13,8 +13,8 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 	internal partial class SwCompilerDelegate : ISwCompilerDelegate, IDisposable
 	{
 		/// <summary>
-		/// Raw pointer to the native delegate; Dispose here does not reset it, so it may outlive
-		/// the release.
+		/// Raw pointer to the native delegate; Destroy frees it and resets it to null, so a second
+		/// Dispose frees nothing.
 		/// </summary>
 		internal unsafe SwCompilerDelegate_Unmanaged* m_ptrObject;
 
@@ -27,6 +27,7 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 		private unsafe void Destroy()
 		{
 			Marshal.FreeHGlobal((IntPtr)m_ptrObject);
+			m_ptrObject = null;
 		}
 
 		public unsafe void Test()

@@ -13,8 +13,8 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 	internal partial class SwCompilerDelegateCatalog : ISwCompilerDelegateCatalog, IDisposable
 	{
 		/// <summary>
-		/// Raw pointer to the native catalog; Dispose here does not null it, so callers should not
-		/// use it afterwards.
+		/// Raw pointer to the native catalog; Destroy frees it and resets it to null, so a second
+		/// Dispose frees nothing.
 		/// </summary>
 		internal unsafe SwCompilerDelegateCatalog_Unmanaged* m_ptrObject;
 
@@ -27,6 +27,7 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 		private unsafe void Destroy()
 		{
 			Marshal.FreeHGlobal((IntPtr)m_ptrObject);
+			m_ptrObject = null;
 		}
 
 		[PermissionSet(SecurityAction.InheritanceDemand, Unrestricted = true)]
