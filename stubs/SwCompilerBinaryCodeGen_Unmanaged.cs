@@ -627,8 +627,8 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 	public bool GenerateBinaryFile(string in_outputFolderPath)
 	{
 		string path = Path.Combine(in_outputFolderPath, "Application.bin");
-		byte[] binary = Binary();
-		bool written = State.CompiledClean && Directory.Exists(in_outputFolderPath) && Try(() => File.WriteAllBytes(path, binary));
+		SwCompilerBinaryCodeGen_Unmanaged engine = this;
+		bool written = State.CompiledClean && Directory.Exists(in_outputFolderPath) && Try(() => File.WriteAllBytes(path, engine.Binary()));
 		State.Statuses.Clear();
 		State.Statuses.Add(written ? (SwStatusMessageErrorLevel.ErrorLevel_Info, 0, path) : (SwStatusMessageErrorLevel.ErrorLevel_Error, 1, in_outputFolderPath));
 		return written;
@@ -650,8 +650,8 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 	public bool GenerateSimulatorExchangeFile(CByteArray* in_strFileName, uint in_size)
 	{
 		byte[] name = CCLIBase.Convert(in_strFileName);
-		byte[] binary = Binary();
-		return in_size <= name.Length && Try(() => File.WriteAllBytes(Encoding.UTF8.GetString(name, 0, (int)in_size), binary));
+		SwCompilerBinaryCodeGen_Unmanaged engine = this;
+		return in_size <= name.Length && Try(() => File.WriteAllBytes(Encoding.UTF8.GetString(name, 0, (int)in_size), engine.Binary()));
 	}
 
 	public void LaunchBinaryParser(string in_filePath, string in_plcTarget, string in_smbpProjectName, string in_arg, string in_destPath, bool in_printConsoleResult)
