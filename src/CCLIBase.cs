@@ -16,51 +16,45 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 		/// The identity overloads give every type a Convert call, so callers convert uniformly
 		/// whatever the type.
 		/// </summary>
-		public static uint Convert(uint text)
+		public static uint Convert(uint value)
 		{
-			return text;
+			return value;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		public static bool Convert([MarshalAs(UnmanagedType.U1)] bool text)
+		public static bool Convert([MarshalAs(UnmanagedType.U1)] bool value)
 		{
-			return text;
+			return value;
 		}
 
-		public static short Convert(short text)
+		public static short Convert(short value)
 		{
-			return text;
+			return value;
 		}
 
-		public static int Convert(int text)
+		public static int Convert(int value)
 		{
-			return text;
+			return value;
 		}
 
 		public unsafe static string Convert(CString* _text)
 		{
-			string result = null;
 			// The text is copied into a new managed string, so it does not depend on the CString's
 			// lifetime.
-			result = new string(_text->GetData());
-			return result;
+			return new string(_text->GetData());
 		}
 
 		public unsafe static string Convert(sbyte* _text)
 		{
-			string result = null;
-			result = new string(_text);
-			return result;
+			return new string(_text);
 		}
 
 		public unsafe static byte[] Convert(CByteArray* arrMfc)
 		{
-			int i = 0;
-			byte[] array = null;
 			// The length equals the native size, so an empty native array yields an empty managed
 			// one, not null.
-			array = new byte[arrMfc->GetSize()];
-			for (i = 0; i < arrMfc->GetSize(); i++)
+			byte[] array = new byte[arrMfc->GetSize()];
+			for (int i = 0; i < arrMfc->GetSize(); i++)
 			{
 				array[i] = arrMfc->GetAt(i);
 			}
@@ -69,10 +63,8 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 
 		public unsafe static int[] Convert(CDWordArray* arrMfc)
 		{
-			int i = 0;
-			int[] array = null;
-			array = new int[arrMfc->GetSize()];
-			for (i = 0; i < arrMfc->GetSize(); i++)
+			int[] array = new int[arrMfc->GetSize()];
+			for (int i = 0; i < arrMfc->GetSize(); i++)
 			{
 				// The cast keeps the 32-bit pattern, so native values above int.MaxValue become
 				// negative, e.g. 0xFFFFFFFF gives -1.
@@ -83,10 +75,8 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 
 		public unsafe static ushort[] Convert(CWordArray* arrMfc)
 		{
-			int i = 0;
-			ushort[] array = null;
-			array = new ushort[arrMfc->GetSize()];
-			for (i = 0; i < arrMfc->GetSize(); i++)
+			ushort[] array = new ushort[arrMfc->GetSize()];
+			for (int i = 0; i < arrMfc->GetSize(); i++)
 			{
 				array[i] = arrMfc->GetAt(i);
 			}
@@ -95,13 +85,10 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 
 		public unsafe static string[] Convert(CStringArray* arrMfc)
 		{
-			int i = 0;
-			string[] array = null;
-			array = new string[arrMfc->GetSize()];
-			for (i = 0; i < arrMfc->GetSize(); i++)
+			string[] array = new string[arrMfc->GetSize()];
+			for (int i = 0; i < arrMfc->GetSize(); i++)
 			{
-				CString* ptr = arrMfc->GetAt(i);
-				array[i] = new string(ptr->GetData());
+				array[i] = new string(arrMfc->GetAt(i)->GetData());
 			}
 			return array;
 		}
@@ -112,42 +99,34 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 		/// </summary>
 		public unsafe static void Convert(byte[] in_data, CByteArray* arrMfc)
 		{
-			int i = 0;
-			for (i = 0; i < in_data.Length; i++)
+			for (int i = 0; i < in_data.Length; i++)
 			{
-				byte elem = in_data[i];
-				arrMfc->Add(elem);
+				arrMfc->Add(in_data[i]);
 			}
 		}
 
 		public unsafe static void Convert(ushort[] in_data, CWordArray* mfcArr)
 		{
-			int i = 0;
-			for (i = 0; i < in_data.Length; i++)
+			for (int i = 0; i < in_data.Length; i++)
 			{
-				ushort elem = in_data[i];
-				mfcArr->Add(elem);
+				mfcArr->Add(in_data[i]);
 			}
 		}
 
 		public unsafe static void Convert(uint[] in_data, CDWordArray* mfcArr)
 		{
-			int i = 0;
-			for (i = 0; i < in_data.Length; i++)
+			for (int i = 0; i < in_data.Length; i++)
 			{
 				// The uint-to-int cast keeps the bits; 4294967295 is stored as -1.
-				int elem = (int)in_data[i];
-				mfcArr->Add(elem);
+				mfcArr->Add((int)in_data[i]);
 			}
 		}
 
 		public unsafe static void Convert(int[] in_data, CDWordArray* mfcArr)
 		{
-			int i = 0;
-			for (i = 0; i < in_data.Length; i++)
+			for (int i = 0; i < in_data.Length; i++)
 			{
-				int elem = in_data[i];
-				mfcArr->Add(elem);
+				mfcArr->Add(in_data[i]);
 			}
 		}
 
