@@ -20,8 +20,7 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 
 		internal unsafe SwCompilerBinaryCodeGen_Unmanaged* NativePointer()
 		{
-			SwCompilerBinaryCodeGen_Unmanaged* pointer = m_ptrObject;
-			return pointer;
+			return m_ptrObject;
 		}
 
 		[PermissionSet(SecurityAction.InheritanceDemand, Unrestricted = true)]

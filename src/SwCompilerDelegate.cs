@@ -20,8 +20,7 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 
 		internal unsafe SwCompilerDelegate_Unmanaged* NativePointer()
 		{
-			SwCompilerDelegate_Unmanaged* pointer = m_ptrObject;
-			return pointer;
+			return m_ptrObject;
 		}
 
 		private unsafe void Destroy()

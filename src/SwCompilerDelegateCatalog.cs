@@ -20,8 +20,7 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 
 		internal unsafe SwCompilerDelegateCatalog_Unmanaged* NativePointer()
 		{
-			SwCompilerDelegateCatalog_Unmanaged* pointer = m_ptrObject;
-			return pointer;
+			return m_ptrObject;
 		}
 
 		private unsafe void Destroy()

@@ -34,8 +34,7 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
 		{
 			get
 			{
-				ISwCompilerBinaryCodeGen result = binaryCodeGen;
-				return result;
+				return binaryCodeGen;
 			}
 		}
 
