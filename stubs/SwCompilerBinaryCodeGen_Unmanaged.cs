@@ -793,7 +793,7 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 
 	public bool GetMaxCompFlagOfPlc(ref ushort out_maxCompatibilityFlagOfPlc)
 	{
-		out_maxCompatibilityFlagOfPlc = 18;
+		out_maxCompatibilityFlagOfPlc = (ushort)SwCompilerLevelManagement.LevelManagement_MAN_12_0;
 		return State.Connected;
 	}
 
@@ -874,7 +874,7 @@ internal unsafe struct SwCompilerBinaryCodeGen_Unmanaged
 		}
 		out_catalogVersionOfPlcApp = application.Read("SetCatalogVersion")?.ReadUInt32() ?? 0;
 		out_appCompatibilityFlagOfPlcApp = (ushort)(application.Read("SetLevelManagement")?.ReadInt32() ?? 0);
-		out_maxCompatibilityFlag = 18;
+		out_maxCompatibilityFlag = (ushort)SwCompilerLevelManagement.LevelManagement_MAN_12_0;
 		return true;
 	}
 
