@@ -27,8 +27,7 @@ namespace JaldeMex.Automation.SoMachineBasic.BinaryCodeGenerator
     }
 
     /// <summary>
-    /// Packed layout of 1 + 1 + 2 + 1 + 240 = 245 bytes. The ushort registerOffset is unaligned at
-    /// offset 2.
+    /// Packed layout of 1 + 1 + 2 + 1 + 240 = 245 bytes.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 1)]
     public struct SwCompilerStruct_INIT_REQUEST
